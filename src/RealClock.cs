@@ -3,6 +3,8 @@ using UnityEngine;
 
 public partial class RealClock : MonoBehaviour
 {
+    public Transform Hours, Minutes, Seconds;
+
     void Start()
     {
     }
