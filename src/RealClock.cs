@@ -11,8 +11,9 @@ public partial class RealClock : MonoBehaviour
 
     void Update()
     {
-        float hoursWithMin = DateTime.Now.Hour + (DateTime.Now.Minute / 60f);
-        float minWithSec = DateTime.Now.Minute + (DateTime.Now.Second / 60f);
+        DateTime now = DateTime.Now;
+        float hoursWithMin = now.Hour + (now.Minute / 60f);
+        float minWithSec = now.Minute + (now.Second / 60f);
 
         // Whole seconds only, so this hand steps once per second.
         float seconds = DateTime.Now.Second;
